@@ -1,4 +1,4 @@
-internal sealed class LayoutMetrics
+internal sealed partial class LayoutMetrics
 {
     public static int instanceCount;
 

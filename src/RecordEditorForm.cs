@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.IO;
 using System.Windows.Forms;
 
-public sealed class RecordEditorForm : Form
+public sealed partial class RecordEditorForm : Form
 {
     private Button Button1;
     private Button Button2;

@@ -1,0 +1,4 @@
+internal abstract class Resolver
+{
+    public abstract ResolvedValue Resolve();
+}
