@@ -2,88 +2,88 @@ using System.Windows.Forms;
 
 internal sealed class PageState : Resolver
 {
-    private bool _GameOverRestart;
+    private bool _Enabled;
 
-    private bool _GameOverStopMove;
+    private bool _Visible;
 
-    private Record _SorterPositions;
+    private Record _Target;
 
-    private string _ClientIni;
+    private string _Title;
 
-    private Record[] _SorterProperties;
+    private Record[] _Items;
 
-    private Record[] _DetectorPositions;
+    private Record[] _Children;
 
-    private Record _Timer;
+    private Record _Parent;
 
     public bool IsEnabled()
     {
-        return _GameOverRestart;
+        return _Enabled;
     }
 
     public void SetEnabled(bool value)
     {
-        _GameOverRestart = value;
+        _Enabled = value;
     }
 
     public bool IsVisible()
     {
-        return _GameOverStopMove;
+        return _Visible;
     }
 
     public void SetVisible(bool value)
     {
-        _GameOverStopMove = value;
+        _Visible = value;
     }
 
     public Record GetTarget()
     {
-        return _SorterPositions;
+        return _Target;
     }
 
     public void SetTarget(Record value)
     {
-        _SorterPositions = value;
+        _Target = value;
     }
 
     public string GetTitle()
     {
-        return _ClientIni;
+        return _Title;
     }
 
     public void SetTitle(string value)
     {
-        _ClientIni = value;
+        _Title = value;
     }
 
     public Record[] GetItems()
     {
-        return _SorterProperties;
+        return _Items;
     }
 
     public void SetItems(Record[] value)
     {
-        _SorterProperties = value;
+        _Items = value;
     }
 
     public Record[] GetChildren()
     {
-        return _DetectorPositions;
+        return _Children;
     }
 
     public void SetChildren(Record[] value)
     {
-        _DetectorPositions = value;
+        _Children = value;
     }
 
     public Record GetParent()
     {
-        return _Timer;
+        return _Parent;
     }
 
     public void SetParent(Record value)
     {
-        _Timer = value;
+        _Parent = value;
     }
 
     public override ResolvedValue Resolve()
