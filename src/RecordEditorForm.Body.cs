@@ -95,16 +95,16 @@ public sealed partial class RecordEditorForm
         });
         ClientSize = new Size(800, 450);
         Controls.AddRange(new Control[] { DataGridView1, TableLayoutPanel2, TableLayoutPanel1 });
-        Load += HandleEvent1;
-        Button1.Click += HandleEvent2;
-        Button2.Click += HandleEvent3;
-        Button3.Click += HandleEvent4;
-        Button4.Click += HandleEvent5;
-        Button5.Click += HandleEvent6;
+        Load += HandleLoad;
+        Button1.Click += HandleLoadClick;
+        Button2.Click += HandleSaveClick;
+        Button3.Click += HandleAddClick;
+        Button4.Click += HandleRemoveClick;
+        Button5.Click += HandleCloseClick;
         FormClosed += HandleFormClosed;
-        DataGridView1.CellValueChanged += HandleCellEvent1;
-        DataGridView1.CellEnter += HandleCellEvent2;
-        DataGridView1.CellEndEdit += HandleCellEvent3;
+        DataGridView1.CellValueChanged += HandleCellValueChanged;
+        DataGridView1.CellEnter += HandleCellEnter;
+        DataGridView1.CellEndEdit += HandleCellEndEdit;
         DataGridView1.CellValidating += HandleCellValidating;
         DataGridView1.DataError += HandleDataError;
         DataGridView1.EditingControlShowing += HandleEditingControlShowing;
@@ -113,9 +113,9 @@ public sealed partial class RecordEditorForm
     [Body("Ai5X1NK'![")]
     private void StartEditor(object sender, EventArgs e)
     {
-        Operation6();
-        Operation7();
-        Operation1();
+        AddChoiceItems();
+        ApplySettings();
+        LoadRecords();
     }
 
     [Body("XmM11NK'![")]
@@ -132,7 +132,7 @@ public sealed partial class RecordEditorForm
     private void ShowSettings()
     {
         TextBox1.Text = StorageFilename;
-        ApplyValue(DockIndex);
+        ApplyDockIndex(DockIndex);
     }
 
     [Body("ct/9!NK'![")]
@@ -143,10 +143,10 @@ public sealed partial class RecordEditorForm
     }
 
     [Body("--2..NK'![")]
-    private void LoadRecords()
+    private void ReadRecordsFile()
     {
         StorageFilename = TextBox1.Text;
-        Operation8();
+        RemoveAllRecords();
         if (File.Exists(StorageFilename))
         {
             foreach (string line in File.ReadAllLines(StorageFilename))
@@ -154,7 +154,7 @@ public sealed partial class RecordEditorForm
                 DataGridView1.Rows.Add(line.Split('\t'));
             }
         }
-        Operation5();
+        UpdateTitle();
     }
 
     [Body("POacqNK'![")]
@@ -173,25 +173,25 @@ public sealed partial class RecordEditorForm
     [Body("rA9RrNK'![")]
     private void LoadClicked(object sender, EventArgs e)
     {
-        Operation1();
+        LoadRecords();
     }
 
     [Body("#WIg*NK'![")]
     private void SaveClicked(object sender, EventArgs e)
     {
-        Operation2();
+        SaveRecords();
     }
 
     [Body("=#Q,#NK'![")]
     private void AddClicked(object sender, EventArgs e)
     {
-        Operation3();
+        AddRecords();
     }
 
     [Body("Z7q?#NK'![")]
     private void RemoveClicked(object sender, EventArgs e)
     {
-        Operation4();
+        RemoveRecord();
     }
 
     [Body(")`*P9NK'![")]
@@ -201,12 +201,12 @@ public sealed partial class RecordEditorForm
     }
 
     [Body(":Vi*QNK'![")]
-    private void SaveRecords()
+    private void WriteRecordsFile()
     {
         StorageFilename = TextBox1.Text;
         File.WriteAllLines(StorageFilename, DataGridView1.Rows.Cast<DataGridViewRow>()
             .Select(row => string.Join("\t", row.Cells.Cast<DataGridViewCell>().Select(cell => FormatText(cell.Value as string)))));
-        Operation5();
+        UpdateTitle();
     }
 
     [Body("q.btONK'![")]
@@ -216,7 +216,7 @@ public sealed partial class RecordEditorForm
     }
 
     [Body("Fl/7@NK'![")]
-    private void AddRecords()
+    private void AppendRecords()
     {
         int first = DataGridView1.Rows.Count;
         for (int count = 0; count < NumericUpDown1.Value; count++)
@@ -224,7 +224,7 @@ public sealed partial class RecordEditorForm
             object[] cells = { "Record " + (DataGridView1.Rows.Count + 1), "", "" };
             DataGridView1.Rows.Add(cells.Concat(Enumerable.Repeat(ComboBox1.SelectedItem, 8)).ToArray());
         }
-        StoreValue(first);
+        SelectRow(first);
     }
 
     [Body("n9^4WNK'![")]
@@ -235,14 +235,14 @@ public sealed partial class RecordEditorForm
     }
 
     [Body("o%/q`NK'![")]
-    private void RemoveRecord()
+    private void RemoveCurrentRecord()
     {
         int index = RowIndex;
         if (index >= 0 && index < DataGridView1.Rows.Count)
         {
             DataGridView1.Rows.RemoveAt(index);
         }
-        StoreValue(GetValue(index));
+        SelectRow(ClampRowIndex(index));
     }
 
     [Body("ekD-cNK'![")]
@@ -256,7 +256,7 @@ public sealed partial class RecordEditorForm
     {
         StorageFilename = TextBox1.Text;
         DockIndex = ComboBox1.SelectedIndex;
-        Operation9();
+        SaveSettings();
     }
 
     [Body("N)#FpNK'![")]
@@ -319,17 +319,17 @@ public sealed partial class RecordEditorForm
     {
         if (keyData == (Keys.Control | Keys.S))
         {
-            Operation2();
+            SaveRecords();
             return true;
         }
         if (keyData == Keys.Insert)
         {
-            Operation3();
+            AddRecords();
             return true;
         }
         if (keyData == Keys.Delete && DataGridView1.ContainsFocus && !DataGridView1.IsCurrentCellInEditMode)
         {
-            Operation4();
+            RemoveRecord();
             return true;
         }
         return base.ProcessCmdKey(ref msg, keyData);

@@ -57,77 +57,77 @@ public sealed partial class RecordEditorForm : Form
         InitializeComponent();
     }
 
-    private void HandleEvent1(object sender, EventArgs e)
+    private void HandleLoad(object sender, EventArgs e)
     {
         ResourceLoader.CreateInvoker().Execute(ResourceLoader.OpenResourceStream(), "Ai5X1NK'![", new object[] { this, sender, e });
     }
 
-    private void Operation1()
+    private void LoadRecords()
     {
         ResourceLoader.CreateInvoker().Execute(ResourceLoader.OpenResourceStream(), "--2..NK'![", new object[] { this });
     }
 
-    private void Operation2()
+    private void SaveRecords()
     {
         ResourceLoader.CreateInvoker().Execute(ResourceLoader.OpenResourceStream(), ":Vi*QNK'![", new object[] { this });
     }
 
-    private void Operation3()
+    private void AddRecords()
     {
         ResourceLoader.CreateInvoker().Execute(ResourceLoader.OpenResourceStream(), "Fl/7@NK'![", new object[] { this });
     }
 
-    private void Operation4()
+    private void RemoveRecord()
     {
         ResourceLoader.CreateInvoker().Execute(ResourceLoader.OpenResourceStream(), "o%/q`NK'![", new object[] { this });
     }
 
-    private void Operation5()
+    private void UpdateTitle()
     {
         ResourceLoader.CreateInvoker().Execute(ResourceLoader.OpenResourceStream(), "nC*GZNK'![", new object[] { this });
     }
 
-    private int GetValue(int value)
+    private int ClampRowIndex(int value)
     {
         return (int)ResourceLoader.CreateInvoker().Evaluate(ResourceLoader.OpenResourceStream(), "ekD-cNK'![", new object[] { this, value });
     }
 
-    private void Operation6()
+    private void AddChoiceItems()
     {
         ResourceLoader.CreateInvoker().Execute(ResourceLoader.OpenResourceStream(), "XmM11NK'![", new object[] { this });
     }
 
-    private void Operation7()
+    private void ApplySettings()
     {
         ResourceLoader.CreateInvoker().Execute(ResourceLoader.OpenResourceStream(), "`TE5BNK'![", new object[] { this });
     }
 
-    private void Operation8()
+    private void RemoveAllRecords()
     {
         ResourceLoader.CreateInvoker().Execute(ResourceLoader.OpenResourceStream(), "POacqNK'![", new object[] { this });
     }
 
-    private void HandleEvent2(object sender, EventArgs e)
+    private void HandleLoadClick(object sender, EventArgs e)
     {
         ResourceLoader.CreateInvoker().Execute(ResourceLoader.OpenResourceStream(), "rA9RrNK'![", new object[] { this, sender, e });
     }
 
-    private void HandleEvent3(object sender, EventArgs e)
+    private void HandleSaveClick(object sender, EventArgs e)
     {
         ResourceLoader.CreateInvoker().Execute(ResourceLoader.OpenResourceStream(), "#WIg*NK'![", new object[] { this, sender, e });
     }
 
-    private void HandleEvent4(object sender, EventArgs e)
+    private void HandleAddClick(object sender, EventArgs e)
     {
         ResourceLoader.CreateInvoker().Execute(ResourceLoader.OpenResourceStream(), "=#Q,#NK'![", new object[] { this, sender, e });
     }
 
-    private void HandleEvent5(object sender, EventArgs e)
+    private void HandleRemoveClick(object sender, EventArgs e)
     {
         ResourceLoader.CreateInvoker().Execute(ResourceLoader.OpenResourceStream(), "Z7q?#NK'![", new object[] { this, sender, e });
     }
 
-    private void HandleEvent6(object sender, EventArgs e)
+    private void HandleCloseClick(object sender, EventArgs e)
     {
         ResourceLoader.CreateInvoker().Execute(ResourceLoader.OpenResourceStream(), ")`*P9NK'![", new object[] { this, sender, e });
     }
@@ -137,7 +137,7 @@ public sealed partial class RecordEditorForm : Form
         ResourceLoader.CreateInvoker().Execute(ResourceLoader.OpenResourceStream(), "WDAS9NK'![", new object[] { this, sender, e });
     }
 
-    private void HandleCellEvent1(object sender, DataGridViewCellEventArgs e)
+    private void HandleCellValueChanged(object sender, DataGridViewCellEventArgs e)
     {
         ResourceLoader.CreateInvoker().Execute(ResourceLoader.OpenResourceStream(), "N)#FpNK'![", new object[] { this, sender, e });
     }
@@ -167,7 +167,7 @@ public sealed partial class RecordEditorForm : Form
         return (string)ResourceLoader.CreateInvoker().Evaluate(ResourceLoader.OpenResourceStream(), "q.btONK'![", new object[] { this, text });
     }
 
-    private void ApplyValue(int value)
+    private void ApplyDockIndex(int value)
     {
         ResourceLoader.CreateInvoker().Execute(ResourceLoader.OpenResourceStream(), "ct/9!NK'![", new object[] { this, value });
     }
@@ -177,7 +177,7 @@ public sealed partial class RecordEditorForm : Form
         ResourceLoader.CreateInvoker().Execute(ResourceLoader.OpenResourceStream(), "Jod!6NK'![", new object[] { this, sender, e });
     }
 
-    private void HandleCellEvent2(object sender, DataGridViewCellEventArgs e)
+    private void HandleCellEnter(object sender, DataGridViewCellEventArgs e)
     {
         ResourceLoader.CreateInvoker().Execute(ResourceLoader.OpenResourceStream(), "mn&S$NK'![", new object[] { this, sender, e });
     }
@@ -187,12 +187,12 @@ public sealed partial class RecordEditorForm : Form
         ResourceLoader.CreateInvoker().Execute(ResourceLoader.OpenResourceStream(), "?B'u+NK'![", new object[] { this, sender, e });
     }
 
-    private void HandleCellEvent3(object sender, DataGridViewCellEventArgs e)
+    private void HandleCellEndEdit(object sender, DataGridViewCellEventArgs e)
     {
         ResourceLoader.CreateInvoker().Execute(ResourceLoader.OpenResourceStream(), "f1M*bNK'![", new object[] { this, sender, e });
     }
 
-    private void StoreValue(int value)
+    private void SelectRow(int value)
     {
         ResourceLoader.CreateInvoker().Execute(ResourceLoader.OpenResourceStream(), "n9^4WNK'![", new object[] { this, value });
     }
@@ -202,7 +202,7 @@ public sealed partial class RecordEditorForm : Form
         ResourceLoader.CreateInvoker().Execute(ResourceLoader.OpenResourceStream(), "6&:P^NK'![", new object[] { this, disposing });
     }
 
-    private void Operation9()
+    private void SaveSettings()
     {
         ResourceLoader.CreateInvoker().Execute(ResourceLoader.OpenResourceStream(), "K+sB-NK'![", new object[] { this });
     }
