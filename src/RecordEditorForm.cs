@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using System.IO;
 using System.Windows.Forms;
 
 public sealed partial class RecordEditorForm : Form
@@ -150,11 +149,9 @@ public sealed partial class RecordEditorForm : Form
     protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
     {
         object[] arguments = new object[] { this, msg, keyData };
-        Invoker invoker = ResourceLoader.CreateInvoker();
-        Stream stream = ResourceLoader.OpenResourceStream();
         try
         {
-            return (bool)invoker.Evaluate(stream, "", arguments);
+            return (bool)ResourceLoader.CreateInvoker().Evaluate(ResourceLoader.OpenResourceStream(), "", arguments);
         }
         finally
         {
@@ -210,11 +207,9 @@ public sealed partial class RecordEditorForm : Form
     private static void LoadSettings(ref string modFilename, ref string modPathname, ref string spcFilename, ref string spcPathname, ref string sharedFilename, ref string sharedPathname, ref string playlistFilename, ref string playlistPathname, ref string storageFilename, ref int dockIndex)
     {
         object[] arguments = new object[] { modFilename, modPathname, spcFilename, spcPathname, sharedFilename, sharedPathname, playlistFilename, playlistPathname, storageFilename, dockIndex };
-        Invoker invoker = ResourceLoader.CreateInvoker();
-        Stream stream = ResourceLoader.OpenResourceStream();
         try
         {
-            invoker.Execute(stream, "\\Bg4sNK'![", arguments);
+            ResourceLoader.CreateInvoker().Execute(ResourceLoader.OpenResourceStream(), "\\Bg4sNK'![", arguments);
         }
         finally
         {
