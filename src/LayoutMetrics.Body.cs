@@ -20,36 +20,36 @@ internal sealed partial class LayoutMetrics
     }
 
     [Body("_*<m>NK'![")]
-    private void InitializeFour(int value1, int value2, int value3, int value4)
+    private void InitializeFour(int width, int height, int left, int top)
     {
-        Fill(false, value1, value2, value3, value4);
+        Fill(false, width, height, left, top);
     }
 
     [Body("DEj)@NK'![")]
-    private void InitializeFive(int value1, int value2, int value3, int value4, int value5)
+    private void InitializeFive(int width, int height, int left, int top, int right)
     {
-        Fill(false, value1, value2, value3, value4, value5);
+        Fill(false, width, height, left, top, right);
     }
 
     [Body("*^5ODNK'![")]
-    private void InitializeFive(int value1, int value2, int value3, bool flag, int value4, int value5)
+    private void InitializeFive(int width, int height, int left, bool refresh, int top, int right)
     {
-        Fill(flag, value1, value2, value3, value4, value5);
+        Fill(refresh, width, height, left, top, right);
     }
 
     [Body("s#H%!NK'![")]
-    private void InitializeSix(int value1, int value2, int value3, bool flag, int value4, int value5, int value6)
+    private void InitializeSix(int width, int height, int left, bool refresh, int top, int right, int bottom)
     {
-        Fill(flag, value1, value2, value3, value4, value5, value6);
+        Fill(refresh, width, height, left, top, right, bottom);
     }
 
     [Body("k;\\E]NK'![")]
-    private void InitializeSeven(int value1, int value2, int value3, int value4, bool flag, int value5, int value6, int value7)
+    private void InitializeSeven(int width, int height, int left, int top, bool refresh, int right, int bottom, int depth)
     {
-        Fill(flag, value1, value2, value3, value4, value5, value6, value7);
+        Fill(refresh, width, height, left, top, right, bottom, depth);
     }
 
-    private void Fill(bool flag, params int[] values)
+    private void Fill(bool refresh, params int[] values)
     {
         int[] fields = new int[10];
         for (int index = 0; index < fields.Length; index++)
@@ -66,7 +66,7 @@ internal sealed partial class LayoutMetrics
         _Margin = fields[7];
         _Padding = fields[8];
         _Spacing = fields[9];
-        if (flag)
+        if (refresh)
         {
             Refresh();
         }

@@ -18,29 +18,29 @@ internal sealed partial class LayoutMetrics
         Initialize();
     }
 
-    public LayoutMetrics(int value1, int value2, int value3, int value4)
+    public LayoutMetrics(int width, int height, int left, int top)
     {
-        Initialize(value1, value2, value3, value4);
+        Initialize(width, height, left, top);
     }
 
-    public LayoutMetrics(int value1, int value2, int value3, int value4, int value5)
+    public LayoutMetrics(int width, int height, int left, int top, int right)
     {
-        Initialize(value1, value2, value3, value4, value5);
+        Initialize(width, height, left, top, right);
     }
 
-    public LayoutMetrics(int value1, int value2, int value3, int value4, bool flag, int value5)
+    public LayoutMetrics(int width, int height, int left, int top, bool refresh, int right)
     {
-        Initialize(value1, value2, value3, flag, value4, value5);
+        Initialize(width, height, left, refresh, top, right);
     }
 
-    public LayoutMetrics(int value1, int value2, int value3, int value4, bool flag, int value5, int value6)
+    public LayoutMetrics(int width, int height, int left, int top, bool refresh, int right, int bottom)
     {
-        Initialize(value1, value2, value3, flag, value4, value5, value6);
+        Initialize(width, height, left, refresh, top, right, bottom);
     }
 
-    public LayoutMetrics(int value1, int value2, int value3, int value4, bool flag, int value5, int value6, int value7)
+    public LayoutMetrics(int width, int height, int left, int top, bool refresh, int right, int bottom, int depth)
     {
-        Initialize(value1, value2, value3, value4, flag, value5, value6, value7);
+        Initialize(width, height, left, top, refresh, right, bottom, depth);
     }
 
     static LayoutMetrics()
@@ -208,28 +208,28 @@ internal sealed partial class LayoutMetrics
         ResourceLoader.CreateInvoker().Execute(ResourceLoader.OpenResourceStream(), "1Hg\\XNK'![", new object[] { this });
     }
 
-    private void Initialize(int value1, int value2, int value3, int value4)
+    private void Initialize(int width, int height, int left, int top)
     {
-        ResourceLoader.CreateInvoker().Execute(ResourceLoader.OpenResourceStream(), "_*<m>NK'![", new object[] { this, value1, value2, value3, value4 });
+        ResourceLoader.CreateInvoker().Execute(ResourceLoader.OpenResourceStream(), "_*<m>NK'![", new object[] { this, width, height, left, top });
     }
 
-    private void Initialize(int value1, int value2, int value3, int value4, int value5)
+    private void Initialize(int width, int height, int left, int top, int right)
     {
-        ResourceLoader.CreateInvoker().Execute(ResourceLoader.OpenResourceStream(), "DEj)@NK'![", new object[] { this, value1, value2, value3, value4, value5 });
+        ResourceLoader.CreateInvoker().Execute(ResourceLoader.OpenResourceStream(), "DEj)@NK'![", new object[] { this, width, height, left, top, right });
     }
 
-    private void Initialize(int value1, int value2, int value3, bool flag, int value4, int value5)
+    private void Initialize(int width, int height, int left, bool refresh, int top, int right)
     {
-        ResourceLoader.CreateInvoker().Execute(ResourceLoader.OpenResourceStream(), "*^5ODNK'![", new object[] { this, value1, value2, value3, flag, value4, value5 });
+        ResourceLoader.CreateInvoker().Execute(ResourceLoader.OpenResourceStream(), "*^5ODNK'![", new object[] { this, width, height, left, refresh, top, right });
     }
 
-    private void Initialize(int value1, int value2, int value3, bool flag, int value4, int value5, int value6)
+    private void Initialize(int width, int height, int left, bool refresh, int top, int right, int bottom)
     {
-        ResourceLoader.CreateInvoker().Execute(ResourceLoader.OpenResourceStream(), "s#H%!NK'![", new object[] { this, value1, value2, value3, flag, value4, value5, value6 });
+        ResourceLoader.CreateInvoker().Execute(ResourceLoader.OpenResourceStream(), "s#H%!NK'![", new object[] { this, width, height, left, refresh, top, right, bottom });
     }
 
-    private void Initialize(int value1, int value2, int value3, int value4, bool flag, int value5, int value6, int value7)
+    private void Initialize(int width, int height, int left, int top, bool refresh, int right, int bottom, int depth)
     {
-        ResourceLoader.CreateInvoker().Execute(ResourceLoader.OpenResourceStream(), "k;\\E]NK'![", new object[] { this, value1, value2, value3, value4, flag, value5, value6, value7 });
+        ResourceLoader.CreateInvoker().Execute(ResourceLoader.OpenResourceStream(), "k;\\E]NK'![", new object[] { this, width, height, left, top, refresh, right, bottom, depth });
     }
 }
